@@ -28,9 +28,8 @@ public class WaveMoveAttribute:BaseMoveAttribute
         ks = new Keyframe[5];
         for (int i = 0; i < ks.Length; i++)
         {
-            ref Keyframe key = ref ks[i];
             // Keys at t 0 to 1 in 0.25 steps: 0, 0.5, ~0, -0.5, 0.
-            key = new Keyframe(i*0.25f,Mathf.Sin(i*Mathf.PI*0.5f)*0.5f);
+            ks[i] = new Keyframe(i*0.25f,Mathf.Sin(i*Mathf.PI*0.5f)*0.5f);
         }
         WaterClip = new AnimationCurve(ks);
         WaterClip.preWrapMode = WrapMode.PingPong;
